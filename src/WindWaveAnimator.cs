@@ -11,6 +11,6 @@ public class WindWaveAnimator : MonoBehaviour {
 			// Each frame nudges the offsets by up to a tenth of speed per second, scaled randomly.
 			wav.x+=Time.deltaTime *0.1f*speed*Random.value;
 			wav.y-=Time.deltaTime*0.1f*speed*Random.value;
-			GetComponent<Renderer>().material.SetVector("_WaveAndDistance",new Vector4(wav.x,wav.y,wav.z,wav.w));
+			GetComponent<Renderer>().material.SetVector("_WaveAndDistance",wav);
 	}
 }
